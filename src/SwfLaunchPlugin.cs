@@ -46,8 +46,7 @@ namespace AxLaunchBox
         {
 
             var path = System.IO.Path.GetExtension(selectedGame.ApplicationPath);
-            // The match is case-sensitive, so ".SWF" files are not offered.
-            if (path == ".swf") return true; else return false;
+            if (string.Equals(path, ".swf", System.StringComparison.OrdinalIgnoreCase)) return true; else return false;
 
 
         }

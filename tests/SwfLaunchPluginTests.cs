@@ -14,6 +14,7 @@ namespace AxLaunchBox.Tests
     {
         [Theory]
         [InlineData("Games/intro.swf", true)]
+        [InlineData("Games/Intro.SWF", true)]
         [InlineData("Games/intro.exe", false)]
         [InlineData("", false)]
         public void OffersTheEntryOnlyForAnSwfFile(string path, bool offered)
