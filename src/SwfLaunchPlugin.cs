@@ -44,11 +44,8 @@ namespace AxLaunchBox
 
         public bool GetIsValidForGame(global::Unbroken.LaunchBox.Plugins.Data.IGame selectedGame)
         {
-
-            var path = System.IO.Path.GetExtension(selectedGame.ApplicationPath);
-            if (string.Equals(path, ".swf", System.StringComparison.OrdinalIgnoreCase)) return true; else return false;
-
-
+            var extension = System.IO.Path.GetExtension(selectedGame.ApplicationPath);
+            return string.Equals(extension, ".swf", System.StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
