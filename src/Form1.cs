@@ -204,17 +204,15 @@ namespace AxLaunchBox
                 // The setter moves the Click handler from the old item to the new one. Assigning
                 // the item in InitializeComponent is what wires it, so a plain field assignment
                 // would leave the menu entry dead.
-                var withEventsField__ExitToolStripMenuItem = _ExitToolStripMenuItem;
-                if (withEventsField__ExitToolStripMenuItem != null)
+                if (_ExitToolStripMenuItem != null)
                 {
-                    withEventsField__ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
                 }
 
                 _ExitToolStripMenuItem = value;
-                withEventsField__ExitToolStripMenuItem = _ExitToolStripMenuItem;
-                if (withEventsField__ExitToolStripMenuItem != null)
+                if (_ExitToolStripMenuItem != null)
                 {
-                    withEventsField__ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
                 }
             }
         }
@@ -231,17 +229,15 @@ namespace AxLaunchBox
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__DonateToolStripMenuItem = _DonateToolStripMenuItem;
-                if (withEventsField__DonateToolStripMenuItem != null)
+                if (_DonateToolStripMenuItem != null)
                 {
-                    withEventsField__DonateToolStripMenuItem.Click -= DonateToolStripMenuItem_Click;
+                    _DonateToolStripMenuItem.Click -= DonateToolStripMenuItem_Click;
                 }
 
                 _DonateToolStripMenuItem = value;
-                withEventsField__DonateToolStripMenuItem = _DonateToolStripMenuItem;
-                if (withEventsField__DonateToolStripMenuItem != null)
+                if (_DonateToolStripMenuItem != null)
                 {
-                    withEventsField__DonateToolStripMenuItem.Click += DonateToolStripMenuItem_Click;
+                    _DonateToolStripMenuItem.Click += DonateToolStripMenuItem_Click;
                 }
             }
         }
@@ -274,17 +270,15 @@ namespace AxLaunchBox
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__StopToolStripMenuItem = _StopToolStripMenuItem;
-                if (withEventsField__StopToolStripMenuItem != null)
+                if (_StopToolStripMenuItem != null)
                 {
-                    withEventsField__StopToolStripMenuItem.Click -= StopToolStripMenuItem_Click;
+                    _StopToolStripMenuItem.Click -= StopToolStripMenuItem_Click;
                 }
 
                 _StopToolStripMenuItem = value;
-                withEventsField__StopToolStripMenuItem = _StopToolStripMenuItem;
-                if (withEventsField__StopToolStripMenuItem != null)
+                if (_StopToolStripMenuItem != null)
                 {
-                    withEventsField__StopToolStripMenuItem.Click += StopToolStripMenuItem_Click;
+                    _StopToolStripMenuItem.Click += StopToolStripMenuItem_Click;
                 }
             }
         }
