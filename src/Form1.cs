@@ -14,7 +14,7 @@ namespace AxLaunchBox
         {
             try
             {
-                // components is never assigned in the shown code, so it stays null. The child
+                // components is never assigned, so it stays null. The child
                 // controls are disposed through the Controls collection in base.Dispose.
                 if (disposing && components != null)
                 {
